@@ -1,0 +1,551 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+namespace QM1271
+{
+	[DesignerGenerated()]
+	public partial class FrQM1271_変更 : System.Windows.Forms.Form
+	{
+		internal virtual CheckBox ChkT32 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT32; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT32 = value; }
+		}
+		internal virtual CheckBox ChkM31 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM31; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM31 = value; }
+		}
+		internal virtual CheckBox ChkT31 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT31; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT31 = value; }
+		}
+		internal virtual CheckBox ChkM30 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM30; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM30 = value; }
+		}
+		internal virtual CheckBox ChkT30 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT30; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT30 = value; }
+		}
+		internal virtual CheckBox ChkM29 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM29; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM29 = value; }
+		}
+		internal virtual CheckBox ChkT29 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT29; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT29 = value; }
+		}
+		internal virtual CheckBox CheckBox28 {
+			[DebuggerNonUserCode()]
+			get { return _CheckBox28; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _CheckBox28 = value; }
+		}
+		internal virtual CheckBox ChkT28 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT28; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT28 = value; }
+		}
+		internal virtual CheckBox ChkM27 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM27; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM27 = value; }
+		}
+		internal virtual CheckBox ChkT27 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT27; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT27 = value; }
+		}
+		internal virtual CheckBox ChkM26 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM26; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM26 = value; }
+		}
+		internal virtual CheckBox ChkT26 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT26; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT26 = value; }
+		}
+		internal virtual CheckBox ChkM25 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM25; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM25 = value; }
+		}
+		internal virtual CheckBox ChkT25 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT25; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT25 = value; }
+		}
+		internal virtual CheckBox ChkM24 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM24; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM24 = value; }
+		}
+		internal virtual CheckBox ChkT24 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT24; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT24 = value; }
+		}
+		internal virtual CheckBox ChkM23 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM23; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM23 = value; }
+		}
+		internal virtual CheckBox ChkT23 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT23; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT23 = value; }
+		}
+		internal virtual CheckBox ChkM22 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM22; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM22 = value; }
+		}
+		internal virtual CheckBox ChkT22 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT22; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT22 = value; }
+		}
+		internal virtual CheckBox ChkM60 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM60; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM60 = value; }
+		}
+		internal virtual CheckBox ChkT60 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT60; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT60 = value; }
+		}
+		internal virtual CheckBox ChkM59 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM59; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM59 = value; }
+		}
+		internal virtual CheckBox ChkT59 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT59; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT59 = value; }
+		}
+		internal virtual CheckBox ChkM58 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM58; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM58 = value; }
+		}
+		internal virtual CheckBox ChkT58 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT58; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT58 = value; }
+		}
+		internal virtual CheckBox ChkM57 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM57; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM57 = value; }
+		}
+		internal virtual CheckBox ChkT57 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT57; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT57 = value; }
+		}
+		internal virtual CheckBox ChkM56 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM56; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM56 = value; }
+		}
+		internal virtual CheckBox ChkT56 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT56; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT56 = value; }
+		}
+		internal virtual CheckBox ChkM55 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM55; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM55 = value; }
+		}
+		internal virtual CheckBox ChkT55 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT55; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT55 = value; }
+		}
+		internal virtual CheckBox ChkM54 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM54; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM54 = value; }
+		}
+		internal virtual CheckBox ChkT54 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT54; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT54 = value; }
+		}
+		internal virtual CheckBox ChkM53 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM53; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM53 = value; }
+		}
+		internal virtual CheckBox ChkT53 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT53; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT53 = value; }
+		}
+		internal virtual CheckBox ChkM52 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM52; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM52 = value; }
+		}
+		internal virtual CheckBox ChkT52 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT52; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT52 = value; }
+		}
+		internal virtual CheckBox ChkM51 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM51; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM51 = value; }
+		}
+		internal virtual CheckBox ChkT51 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT51; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT51 = value; }
+		}
+		internal virtual CheckBox ChkM50 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM50; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM50 = value; }
+		}
+		internal virtual CheckBox ChkT50 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT50; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT50 = value; }
+		}
+		internal virtual CheckBox ChkM49 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM49; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM49 = value; }
+		}
+		internal virtual CheckBox ChkT49 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT49; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT49 = value; }
+		}
+		internal virtual CheckBox ChkM48 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM48; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM48 = value; }
+		}
+		internal virtual CheckBox ChkT48 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT48; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT48 = value; }
+		}
+		internal virtual CheckBox ChkM47 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM47; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM47 = value; }
+		}
+		internal virtual CheckBox ChkT47 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT47; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT47 = value; }
+		}
+		internal virtual CheckBox ChkM46 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM46; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM46 = value; }
+		}
+		internal virtual CheckBox ChkT46 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT46; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT46 = value; }
+		}
+		internal virtual CheckBox ChkM45 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM45; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM45 = value; }
+		}
+		internal virtual CheckBox ChkT45 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT45; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT45 = value; }
+		}
+		internal virtual CheckBox ChkM44 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM44; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM44 = value; }
+		}
+		internal virtual CheckBox ChkT44 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT44; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT44 = value; }
+		}
+		internal virtual CheckBox ChkM43 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM43; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM43 = value; }
+		}
+		internal virtual CheckBox ChkT43 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT43; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT43 = value; }
+		}
+		internal virtual CheckBox ChkM42 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM42; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM42 = value; }
+		}
+		internal virtual CheckBox ChkT42 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT42; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT42 = value; }
+		}
+		internal virtual CheckBox ChkM80 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM80; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM80 = value; }
+		}
+		internal virtual CheckBox ChkT80 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT80; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT80 = value; }
+		}
+		internal virtual CheckBox ChkM79 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM79; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM79 = value; }
+		}
+		internal virtual CheckBox ChkT79 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT79; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT79 = value; }
+		}
+		internal virtual CheckBox ChkM78 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM78; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM78 = value; }
+		}
+		internal virtual CheckBox ChkT78 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT78; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT78 = value; }
+		}
+		internal virtual CheckBox ChkM77 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM77; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM77 = value; }
+		}
+		internal virtual CheckBox ChkT77 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT77; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT77 = value; }
+		}
+		internal virtual CheckBox ChkM76 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM76; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM76 = value; }
+		}
+		internal virtual CheckBox ChkT76 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT76; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT76 = value; }
+		}
+		internal virtual CheckBox ChkM75 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM75; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM75 = value; }
+		}
+		internal virtual CheckBox ChkT75 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT75; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT75 = value; }
+		}
+		internal virtual CheckBox ChkM74 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM74; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM74 = value; }
+		}
+		internal virtual CheckBox ChkT74 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT74; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT74 = value; }
+		}
+		internal virtual CheckBox ChkM73 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM73; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM73 = value; }
+		}
+		internal virtual CheckBox ChkT73 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT73; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT73 = value; }
+		}
+		internal virtual CheckBox ChkM72 {
+			[DebuggerNonUserCode()]
+			get { return _ChkM72; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkM72 = value; }
+		}
+		internal virtual CheckBox ChkT72 {
+			[DebuggerNonUserCode()]
+			get { return _ChkT72; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			[DebuggerNonUserCode()]
+			set { _ChkT72 = value; }
+		}
+	}
+}
