@@ -153,6 +153,13 @@ namespace QM1271
                 }
             }
             /// <summary>
+            /// The 種別名 box takes input only while the 種別 box is ticked.
+            /// </summary>
+            private void ChkSyobetu_CheckedChanged(object sender, System.EventArgs e)
+            {
+                txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+            }
+            /// <summary>
             /// Label3 is stored with no event wiring. Swapping it changes only which label this
             /// property returns.
             /// </summary>
@@ -439,5 +446,82 @@ namespace QM1271
                 get { return _TxtC10; }
                 set { _TxtC10 = value; }
             }
+
+            private System.Windows.Forms.CheckBox _ChkM71;
+            private System.Windows.Forms.CheckBox _ChkT71;
+            private System.Windows.Forms.CheckBox _ChkM70;
+            private System.Windows.Forms.CheckBox _ChkT70;
+            private System.Windows.Forms.CheckBox _ChkM69;
+            private System.Windows.Forms.CheckBox _ChkT69;
+            private System.Windows.Forms.CheckBox _ChkM68;
+            private System.Windows.Forms.CheckBox _ChkT68;
+            private System.Windows.Forms.CheckBox _ChkM67;
+            private System.Windows.Forms.CheckBox _ChkT67;
+            private System.Windows.Forms.CheckBox _ChkM66;
+            private System.Windows.Forms.CheckBox _ChkT66;
+            private System.Windows.Forms.CheckBox _ChkM65;
+            private System.Windows.Forms.CheckBox _ChkT65;
+            private System.Windows.Forms.CheckBox _ChkM64;
+            private System.Windows.Forms.CheckBox _ChkT64;
+            private System.Windows.Forms.CheckBox _ChkM63;
+            private System.Windows.Forms.CheckBox _ChkT63;
+            private System.Windows.Forms.CheckBox _ChkM62;
+            private System.Windows.Forms.CheckBox _ChkT62;
+            private System.Windows.Forms.CheckBox _ChkHeder;
+            private System.Windows.Forms.CheckBox _ChkSyobetu;
+            private System.Windows.Forms.Label _Label3;
+            private NnsTextBox.NnsTextBox _txtName;
+            private NnsTextBox.NnsTextBox _txtSyubetu_Nm;
+            private NnsTextBox.NnsTextBox _TxtC21;
+            private NnsTextBox.NnsTextBox _TxtC22;
+            private NnsTextBox.NnsTextBox _TxtC24;
+            private NnsTextBox.NnsTextBox _TxtC23;
+            private NnsTextBox.NnsTextBox _TxtC28;
+            private NnsTextBox.NnsTextBox _TxtC27;
+            private NnsTextBox.NnsTextBox _TxtC26;
+            private NnsTextBox.NnsTextBox _TxtC25;
+            private NnsTextBox.NnsTextBox _TxtC30;
+            private NnsTextBox.NnsTextBox _TxtC29;
+            private NnsTextBox.NnsTextBox _TxtC40;
+            private NnsTextBox.NnsTextBox _TxtC39;
+            private NnsTextBox.NnsTextBox _TxtC38;
+            private NnsTextBox.NnsTextBox _TxtC37;
+            private NnsTextBox.NnsTextBox _TxtC36;
+            private NnsTextBox.NnsTextBox _TxtC35;
+            private NnsTextBox.NnsTextBox _TxtC34;
+            private NnsTextBox.NnsTextBox _TxtC33;
+            private NnsTextBox.NnsTextBox _TxtC32;
+            private NnsTextBox.NnsTextBox _TxtC31;
+            private NnsTextBox.NnsTextBox _TxtC60;
+            private NnsTextBox.NnsTextBox _TxtC59;
+            private NnsTextBox.NnsTextBox _TxtC58;
+            private NnsTextBox.NnsTextBox _TxtC57;
+            private NnsTextBox.NnsTextBox _TxtC56;
+            private NnsTextBox.NnsTextBox _TxtC55;
+            private NnsTextBox.NnsTextBox _TxtC54;
+            private NnsTextBox.NnsTextBox _TxtC53;
+            private NnsTextBox.NnsTextBox _TxtC52;
+            private NnsTextBox.NnsTextBox _TxtC51;
+            private NnsTextBox.NnsTextBox _TxtC50;
+            private NnsTextBox.NnsTextBox _TxtC49;
+            private NnsTextBox.NnsTextBox _TxtC48;
+            private NnsTextBox.NnsTextBox _TxtC47;
+            private NnsTextBox.NnsTextBox _TxtC46;
+            private NnsTextBox.NnsTextBox _TxtC45;
+            private NnsTextBox.NnsTextBox _TxtC44;
+            private NnsTextBox.NnsTextBox _TxtC43;
+            private NnsTextBox.NnsTextBox _TxtC42;
+            private NnsTextBox.NnsTextBox _TxtC41;
+            private NnsTextBox.NnsTextBox _TxtC20;
+            private NnsTextBox.NnsTextBox _TxtC19;
+            private NnsTextBox.NnsTextBox _TxtC18;
+            private NnsTextBox.NnsTextBox _TxtC17;
+            private NnsTextBox.NnsTextBox _TxtC16;
+            private NnsTextBox.NnsTextBox _TxtC15;
+            private NnsTextBox.NnsTextBox _TxtC14;
+            private NnsTextBox.NnsTextBox _TxtC13;
+            private NnsTextBox.NnsTextBox _TxtC12;
+            private NnsTextBox.NnsTextBox _TxtC11;
+            private NnsTextBox.NnsTextBox _TxtC10;
 	}
 }
