@@ -58,12 +58,12 @@ namespace QM1271
 			[DebuggerNonUserCode()]
 			set { _ChkT29 = value; }
 		}
-		internal virtual CheckBox CheckBox28 {
+		internal virtual CheckBox ChkM28 {
 			[DebuggerNonUserCode()]
-			get { return _CheckBox28; }
+			get { return _ChkM28; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[DebuggerNonUserCode()]
-			set { _CheckBox28 = value; }
+			set { _ChkM28 = value; }
 		}
 		internal virtual CheckBox ChkT28 {
 			[DebuggerNonUserCode()]
@@ -565,7 +565,7 @@ namespace QM1271
 			this.ChkT30 = new CheckBox();
 			this.ChkM29 = new CheckBox();
 			this.ChkT29 = new CheckBox();
-			this.CheckBox28 = new CheckBox();
+			this.ChkM28 = new CheckBox();
 			this.ChkT28 = new CheckBox();
 			this.ChkM27 = new CheckBox();
 			this.ChkT27 = new CheckBox();
@@ -733,9 +733,9 @@ namespace QM1271
 			this.ChkT29.Location = new Point(782, 72);
 			this.ChkT29.Name = "ChkT29";
 			this.ChkT29.Text = "T29";
-			this.CheckBox28.Location = new Point(672, 46);
-			this.CheckBox28.Name = "CheckBox28";
-			this.CheckBox28.Text = "M28";
+			this.ChkM28.Location = new Point(672, 46);
+			this.ChkM28.Name = "ChkM28";
+			this.ChkM28.Text = "M28";
 			this.ChkT28.Location = new Point(672, 72);
 			this.ChkT28.Name = "ChkT28";
 			this.ChkT28.Text = "T28";
@@ -1127,7 +1127,7 @@ namespace QM1271
 			this.Controls.Add(this.ChkT30);
 			this.Controls.Add(this.ChkM29);
 			this.Controls.Add(this.ChkT29);
-			this.Controls.Add(this.CheckBox28);
+			this.Controls.Add(this.ChkM28);
 			this.Controls.Add(this.ChkT28);
 			this.Controls.Add(this.ChkM27);
 			this.Controls.Add(this.ChkT27);
@@ -1285,7 +1285,7 @@ namespace QM1271
 		private CheckBox _ChkT30;
 		private CheckBox _ChkM29;
 		private CheckBox _ChkT29;
-		private CheckBox _CheckBox28;
+		private CheckBox _ChkM28;
 		private CheckBox _ChkT28;
 		private CheckBox _ChkM27;
 		private CheckBox _ChkT27;
