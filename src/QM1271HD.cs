@@ -113,8 +113,7 @@ namespace QM1271
                 set { _ChkT62 = value; }
             }
             /// <summary>
-            /// The name is spelled ChkHeder, and code elsewhere in the class refers to it by that
-            /// spelling, so it must be kept as is.
+            /// ChkHeder is the ヘッダー (header) check box.
             /// </summary>
             internal virtual System.Windows.Forms.CheckBox ChkHeder 
             {
